@@ -6,8 +6,11 @@ public class Appirater {
 	public Appirater() {}
 	
 	/// <summary>
-	/// Empty on every platform, so no rating prompt ever appears.
+	/// Starts the rating prompt on Android.
 	/// </summary>
-	public static void StartAppirater() { return; }
+	public static void StartAppirater() {
+		if(Application.platform == RuntimePlatform.Android)
+			AndroidNativeHelper.AndroidCall("StartAppirater");
+	}
 
 };
