@@ -20,8 +20,10 @@ public class CustomDialog : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Empty, so no dialog appears on any platform.
+	/// Shows the not-connected dialog on Android.
 	/// </summary>
 	public static void NotConnectedDialog() {
+		if(Application.platform == RuntimePlatform.Android)
+			AndroidNativeHelper.AndroidCall("NotConnectedDialog");
 	}
 }

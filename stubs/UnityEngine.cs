@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only what the scripts use; calls to the Android activity are printed.
+// Stand-in for Unity: only what the scripts use; calls to the Android activity are printed.
 using System;
 
 namespace UnityEngine {
