@@ -15,7 +15,7 @@ public class Tests {
 	
 	[Fact]
 	public void AndroidReceivesEachCallInOrder() {
-		Assert.Equal("StartAppirater()\nDisableAds()\nEnableAds()\nShowCustomAlert(Title, Body)\nShowLinkNotification(News, A new level, Go, http://localhost/, No)\nNotConnectedDialog()\n", Play(RuntimePlatform.Android).Replace("\r", ""));
+		Assert.Equal("StartAppirater()\nDisableAds()\nEnableAds()\nShowCustomAlert(Title, Body)\nShowLinkNotification(News, A new level, Go, http://localhost/, No)\nNotConnectedDialog()\n", Play(RuntimePlatform.Android));
 	}
 	
 	[Fact]
